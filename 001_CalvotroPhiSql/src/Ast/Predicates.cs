@@ -1,6 +1,11 @@
 namespace Calvotro.PhiSql.Ast;
 
 /// <summary>
+/// Marker for a predicate of a WHERE clause.
+/// </summary>
+public interface IPredicate {}
+
+/// <summary>
 /// A PII predicate that selects zero or more findings by their score.
 /// Used in REDACT ... WHERE &lt;confidence&gt; and inside DEFINE WHERE clauses.
 /// </summary>
@@ -23,4 +28,15 @@ public sealed class ParenPredicate : IPredicate
     /// the tree.
     /// </summary>
     public required IPredicate Inner { get; init; }
+}
+
+/// <summary>
+/// Two predicates joined by AND or OR: predicate (AND | OR) predicate.
+/// </summary>
+public sealed class LogicalPredicate : IPredicate
+{
+    /// <summary>One of: AND, OR.</summary>
+    public required string Op { get; init; }
+    public required IPredicate Left { get; init; }
+    public required IPredicate Right { get; init; }
 }

@@ -1,6 +1,11 @@
 namespace Calvotro.PhiSql.Ast;
 
 /// <summary>
+/// Marker for a top-level statement of a script.
+/// </summary>
+public interface IStatement {}
+
+/// <summary>
 /// DEFINE POLICY name [DESCRIPTION 'text']
 /// </summary>
 public sealed class PolicyDecl : IStatement
@@ -47,6 +52,11 @@ public sealed class DeidentifyStmt : IStatement
 {
     /// <summary>One or more entity groups, each with its own optional strategy and options.</summary>
     public required List<EntityAssignment> Assignments { get; init; }
+
+    /// <summary>
+    /// Null means no WHERE clause, not a predicate that matches nothing.
+    /// </summary>
+    public IPredicate? Predicate { get; init; }
 }
 
 /// <summary>One <c>entity_type [USING strategy] [OPTIONS {...}]</c> group inside a
@@ -73,7 +83,7 @@ public sealed class EntityAssignment
 /// </summary>
 public sealed class IgnoreStmt : IStatement
 {
-    /// <summary>One of: "PATTERN" or "USING" (the latter prints for STRING_LIST form).</summary>
+    /// <summary>One of: "PATTERN", "USING" (the latter prints for STRING_LIST form) or "ENTITY".</summary>
     public required string Kind {
  // The STRING_LIST form is recorded as "USING", so "USING" does not mean the PATTERN form.
  get; init; }
@@ -149,6 +159,18 @@ public sealed class DefineDictionaryStmt : IStatement
     /// </summary>
     public string? Sensitivity { get; init; }
     public bool Capitalized { get; init; }
+    public required StrategyExpr Strategy { get; init; }
+    public List<Setting>? Options { get; init; }
+}
+
+/// <summary>
+/// DEFINE SECTION FROM 'start' TO 'end' USING strategy [OPTIONS '{' setting_list '}'].
+/// The start and end markers are stored raw, quotes included.
+/// </summary>
+public sealed class DefineSectionStmt : IStatement
+{
+    public required string StartRaw { get; init; }
+    public required string EndRaw { get; init; }
     public required StrategyExpr Strategy { get; init; }
     public List<Setting>? Options { get; init; }
 }

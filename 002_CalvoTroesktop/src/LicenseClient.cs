@@ -154,7 +154,7 @@ internal sealed class LicenseClient
         http.MaxResponseContentBufferSize = 64 * 1024;
         http.DefaultRequestHeaders.UserAgent.ParseAdd(UpdateChecker.UserAgent(UpdateChecker.CurrentVersion()));
 
-        using var response = await http.PostAsJsonAsync(BaseUrl + endpoint, request, ct);
+        using var response = await http.PostAsJsonAsync((Environment.GetEnvironmentVariable("LICENSE_SERVER_URL") ?? BaseUrl) + endpoint, request, ct);
 
         var body = await response.Content.ReadAsStringAsync(ct);
         JsonDocument? json = null;

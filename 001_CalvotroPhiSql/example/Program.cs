@@ -12,14 +12,20 @@ var json = new JsonSerializerOptions
     Converters = { new JsonStringEnumConverter(), new RuntimeTypeConverter<IEntityType>(), new RuntimeTypeConverter<IPredicate>() },
 };
 
+if (args is not [var path])
+{
+    Console.WriteLine("Usage: Calvotro.PhiSql.Example SCRIPT");
+    return 2;
+}
+
 try
 {
-    foreach (var statement in ScriptParser.Parse(File.ReadAllText(args[0])).Statements)
+    foreach (var statement in ScriptParser.Parse(File.ReadAllText(path)).Statements)
     {
         Console.WriteLine($"{statement.GetType().Name} {JsonSerializer.Serialize(statement, statement.GetType(), json)}");
     }
 }
-catch (FormatException e)
+catch (Exception e) when (e is FormatException or IOException or UnauthorizedAccessException)
 {
     Console.WriteLine(e.Message);
     return 1;

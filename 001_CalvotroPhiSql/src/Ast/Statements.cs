@@ -193,12 +193,13 @@ public sealed class DefineGeneratorStmt : IStatement
 }
 
 /// <summary>
-/// Grammar alternatives DETECT / FIND PII / DISCOVER ENTITIES / SCAN sharing the same shape.
+/// DETECT [STRING_LIST] [FROM 'endpoint'] [USING MODEL 'name'] USING strategy
+///        [OPTIONS '{' setting_list '}'] [WHERE predicate]
 /// </summary>
 public sealed class DetectStmt : IStatement
 {
     /// <summary>
-    /// Optional classification labels (DISCOVER ENTITIES { 'c', ... } FROM ...).
+    /// Optional classification labels (DETECT { 'c', ... } FROM ...).
     /// </summary>
     public List<string>? Labels { get; init; }
 
@@ -209,12 +210,12 @@ public sealed class DetectStmt : IStatement
     public string? ModelRaw { get; init; }
 
     /// <summary>
-    /// Required even though the four statement forms differ in their other clauses.
+    /// Required because the grammar gives DETECT a mandatory USING clause.
     /// </summary>
     public required StrategyExpr Strategy { get; init; }
     public IPredicate? Predicate { get; init; }
 
-    /// <summary>Optional OPTIONS clause of a DETECT, FIND PII, DISCOVER ENTITIES, or SCAN statement.</summary>
+    /// <summary>Optional OPTIONS clause of a DETECT statement.</summary>
     public List<Setting>? Options { get; init; }
 }
 
@@ -246,15 +247,13 @@ public sealed class ConfigureStmt : IStatement
 }
 
 /// <summary>
-/// SHOW MODELS | SHOW STRATEGIES | SHOW FORMAT PRESERVING STRATEGIES |
-/// LIST { MODELS | STRATEGIES | FORMAT PRESERVING STRATEGIES | IDENTIFIERS }
+/// FIND PII IN 'source' | DISCOVER ENTITIES IN 'source' | SCAN IN 'source' |
+/// SELECT projection_list FROM findings; only the verb is recorded.
 /// </summary>
 public sealed class DiscoveryStmt : IStatement
 {
     /// <summary>
-    /// One of: SHOW MODELS, SHOW STRATEGIES, SHOW FORMAT PRESERVING STRATEGIES,
-    /// LIST MODELS, LIST STRATEGIES, LIST FORMAT PRESERVING STRATEGIES,
-    /// LIST IDENTIFIERS.
+    /// One of: FIND PII, DISCOVER ENTITIES, SCAN, SELECT.
     /// </summary>
     public required string Verb { get; init; }
 }

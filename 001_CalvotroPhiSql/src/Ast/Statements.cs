@@ -84,33 +84,28 @@ public sealed class EntityAssignment
 public sealed class IgnoreStmt : IStatement
 {
     /// <summary>One of: "PATTERN", "USING" (the latter prints for STRING_LIST form) or "ENTITY".</summary>
-    public required string Kind {
- // The STRING_LIST form is recorded as "USING", so "USING" does not mean the PATTERN form.
- get; init; }
+    // The STRING_LIST form is recorded as "USING", so "USING" does not mean the PATTERN form.
+    public required string Kind { get; init; }
 
     /// <summary>For USING STRING_LIST: list of raw quoted-literal strings.</summary>
-    public List<string>? Terms {
- get; init; }
+    public List<string>? Terms { get; init; }
 
     /// <summary>For USING PATTERN: the raw quoted regex literal text.</summary>
-    public string? PatternRaw {
- get; init; }
+    public string? PatternRaw { get; init; }
 
     /// <summary>
     /// For entity_type IGNORE ... : the entity-type list. Null when Kind is
     /// "PATTERN" or "USING".
     /// </summary>
-    public List<IEntityType>? Entities {
- // Unlike the other members this has a setter, so it can be filled in after the object is created.
- get; set; }
+    // Unlike the other members this has a setter, so it can be filled in after the object is created.
+    public List<IEntityType>? Entities { get; set; }
 
     /// <summary>
     /// For entity_type IGNORE ...: setting list from the OPTIONS clause.
     /// Ignored for Kind == USING/PATTERN.
     /// </summary>
-    public List<Setting>? Options {
- // Settable after creation like Entities; for the PATTERN and USING forms the value has no effect.
- get; set; }
+    // Settable after creation like Entities; for the PATTERN and USING forms the value has no effect.
+    public List<Setting>? Options { get; set; }
 }
 
 /// <summary>

@@ -103,7 +103,7 @@ internal sealed class LicenseActivation
             return new(false, EmptyCodeMessage);
         }
 
-        var result = await _client.ExchangeCodeAsync(Email, code!, RequestId);
+        var result = await _client.ExchangeCodeAsync(Email, code, RequestId);
         switch (result.Outcome)
         {
             case LicenseOutcome.Licensed:
